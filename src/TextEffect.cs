@@ -9,7 +9,6 @@ public class TextEffect : MonoBehaviour {
 	
 	private string message;
 	private Text textComp;
-	private int textSpeed; 
 	public float letterPause=0.2f;
 	
 	
@@ -19,20 +18,14 @@ public class TextEffect : MonoBehaviour {
 		textComp = GetComponent<Text> ();
 		// The full message is captured once at start; later changes to the text are not picked up.
 		message = textComp.text;
-		
+		textComp.text = string.Empty;
+		StartCoroutine (TypeText ());
 	 
 	}
 	
 	// Update is called once per frame
 	void Update () 
 	{
-		// Runs every frame, so a new typing coroutine starts each frame and the text is cleared
-		// each frame.
-		StartCoroutine (TypeText ());
-		// textSpeed is never assigned, so this makes letterPause 0, overriding the inspector
-		// value.
-		letterPause = (textSpeed * 100);		
-		textComp.text = string.Empty;
 	}
 	
 	
