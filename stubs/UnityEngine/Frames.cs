@@ -68,14 +68,9 @@ namespace UnityEngine {
 			}
 		}
 
-		// A GameObject goes with its children and components.
+		// A GameObject goes with its children and components; the scripts destroy nothing else.
 		static void Remove(Object obj)
 		{
-			Component component = obj as Component;
-			if (component != null) {
-				component.gameObject.components.Remove(component);
-				return;
-			}
 			GameObject gone = (GameObject)obj;
 			foreach (GameObject child in objects.ToArray())
 				if (child.transform.parent == gone.transform)
