@@ -152,9 +152,9 @@ public class Scriptable : MonoBehaviour
         if (Input.GetKeyDown(KeyCode.Escape))
         {
             // Escape tuşuna basıldığında oyun silinir
-            Application.LoadLevelAdditive(0);
-            // This runs in the same frame as the load above. If this component lives under CANVAS,
-            // its Update and any pending WaitFor coroutines stop with it.
+            Application.LoadLevel(0);
+            // This runs in the same frame as the load above. The load unloads this scene, and this
+            // component's Update and any pending WaitFor coroutines stop with it.
             Destroy(CANVAS);
         }
     }
@@ -1972,6 +1972,9 @@ public class Scriptable : MonoBehaviour
     /// </summary>
     public void SolYolSecimButon()
     {
+        SagYolSecimButonu.SetActive(false);
+        SolYolSecimButonu.SetActive(false);
+
         SolYolbutonClickSonrasıText.SetActive(true);
 
         Sayfa35.SetActive(false);

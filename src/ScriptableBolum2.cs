@@ -91,9 +91,8 @@ public class ScriptableBolum2 : MonoBehaviour {
 	{
 		if(Input.GetKeyDown(KeyCode.Escape))
 		{
-			// The menu scene loads additively, so this scene stays loaded. Destroying CANVAS is
-			// what removes the story UI from view.
-			Application.LoadLevelAdditive(0);
+			// The menu scene replaces this scene, so nothing of this chapter stays loaded.
+			Application.LoadLevel(0);
 			// After CANVAS is gone, any page or button under it is destroyed too. If a coroutine
 			// later touches one of those objects, Unity raises MissingReferenceException.
 			Destroy(CANVAS);

@@ -57,11 +57,11 @@ public class ScriptableBolum3 : MonoBehaviour {
 	
 	void Update()
 	{
-		// Escape goes back to the menu at any page. The menu scene loads additively, and
+		// Escape goes back to the menu at any page. The menu scene replaces this scene, and
 		// destroying CANVAS takes the story UI out of view.
 		if(Input.GetKeyDown(KeyCode.Escape))
 		{
-			Application.LoadLevelAdditive(0);
+			Application.LoadLevel(0);
 			Destroy(CANVAS);
 		}
 	}

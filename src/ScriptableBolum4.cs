@@ -45,12 +45,10 @@ public class ScriptableBolum4 : MonoBehaviour {
 
 		if (Input.GetKeyDown(KeyCode.Escape)) {
 		
-			// Scene 0 is loaded additively, so this object's scene stays loaded; destroying CANVAS
-			// is what removes the chapter UI from view.
-			Application.LoadLevelAdditive (0);
+			// Scene 0 replaces this object's scene, so nothing of this chapter stays loaded.
+			Application.LoadLevel (0);
 
-			// Destroying CANVAS does not stop coroutines on this component unless this object is
-			// under CANVAS; a pending WaitFor may still run and touch a destroyed button.
+			// The load above unloads this component too, so no pending WaitFor runs after it.
 			Destroy(CANVAS);
 			
 		}

@@ -67,9 +67,8 @@ public class ScriptableBolum5 : MonoBehaviour
 	void Update()
 	{
 		if (Input.GetKeyDown (KeyCode.Escape)) {
-			// Scene 0 is loaded additively, so this chapter's scene stays loaded alongside it.
-			// Destroying CANVAS is what removes this chapter's pages from view.
-			Application.LoadLevelAdditive(0);
+			// Scene 0 replaces this chapter's scene, so nothing of it stays loaded.
+			Application.LoadLevel(0);
 			// Destroy is deferred to the end of the frame, so CANVAS is still present for the rest
 			// of this Update call.
 			Destroy(CANVAS);

@@ -108,13 +108,12 @@ public class ScriptableBolum6 : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-	// Escape loads scene 0 additively, so this scene's objects stay loaded alongside the menu;
-	// only CANVAS is destroyed.
+	// Escape loads scene 0 in place of this scene, so none of this scene's objects stay loaded.
 	if (Input.GetKeyDown(KeyCode.Escape)) {
 			//MAIN MENU
-			Application.LoadLevelAdditive(0);
-			// Destroying the canvas removes every page and button under it, but this component and
-			// any coroutines it has running keep going if it lives outside CANVAS.
+			Application.LoadLevel(0);
+			// Destroying the canvas removes every page and button under it; the load above unloads
+			// this component and any coroutines it has running.
 			Destroy(CANVAS);
 		}	
 	

@@ -116,6 +116,10 @@ public class PlayerTests {
 			Assert.Equal (new[] { "Scriptable", "Sayfa" + page }, Names (Next (Page (page) + "Butonu", 10, Page (page) + "Buton")));
 		Assert.DoesNotContain ("Sayfa36", Names (Play ("wait 4.9")));
 		Assert.Equal (new[] { "Scriptable", "Sayfa35", "Sayfa36", "SagYolSecimButonu", "SolYolSecimButonu" }, Names (Play ("wait 0.1")));
+		// Either path hides both path buttons, even where they do not hang under page 36.
+		Scriptable chapter = Frames.objects.Select (obj => obj.GetComponent<Scriptable> ()).First (script => script != null);
+		chapter.SagYolSecimButonu.transform.parent = chapter.CANVAS.transform;
+		chapter.SolYolSecimButonu.transform.parent = chapter.CANVAS.transform;
 		string screen = Play (path);
 		if (meal != null) {
 			Assert.Equal (new[] { "Scriptable", "SagYolbutonClickSonrasıText" }, Names (Play ("wait 5.9")));
@@ -218,9 +222,11 @@ public class PlayerTests {
 	[InlineData (4)]
 	[InlineData (5)]
 	[InlineData (6)]
-	public void EscapeInAChapterAddsTheMenuAndTakesTheChapterAway(int chapter)
+	public void EscapeInAChapterReplacesItWithTheMenu(int chapter)
 	{
 		Open (chapter);
+		// A scene object outside CANVAS goes with the chapter too.
+		new GameObject ("Main Camera");
 		Assert.Equal (Menu, Names (Play ("esc")));
 		Assert.False (Frames.quit);
 		Assert.Equal (Menu, Names (Play ("wait 30")));
