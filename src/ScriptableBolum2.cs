@@ -93,8 +93,8 @@ public class ScriptableBolum2 : MonoBehaviour {
 		{
 			// The menu scene replaces this scene, so nothing of this chapter stays loaded.
 			Application.LoadLevel(0);
-			// After CANVAS is gone, any page or button under it is destroyed too. If a coroutine
-			// later touches one of those objects, Unity raises MissingReferenceException.
+			// After CANVAS is gone, any page or button under it is destroyed too. The load above
+			// unloads this component as well, so no coroutine touches those objects later.
 			Destroy(CANVAS);
 		}
 	}
