@@ -101,8 +101,8 @@ public class Scriptable : MonoBehaviour
     public GameObject Sayfa35eButonu;
     public GameObject Sayfa36yaButonu;
     /// <summary>
-    /// The two path buttons. Only SagYolSecimButon hides both; the left path leaves them as they
-    /// are until the chapter end.
+    /// The two path buttons. Each path handler hides both, so only one path is taken before the
+    /// chapter end.
     /// </summary>
     public GameObject SagYolSecimButonu;
     public GameObject SolYolSecimButonu;
