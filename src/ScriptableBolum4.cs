@@ -312,8 +312,8 @@ public class ScriptableBolum4 : MonoBehaviour {
 
 		Destroy(CANVAS);
 
-		// The key and value are the same string; progress checks elsewhere presumably test only
-		// for the key's presence, so the value must not change without them.
+		// The key and value are the same string; the menu's Continue compares the value with the
+		// key, so the value must not change without it.
 		PlayerPrefs.SetString ("Bolum5", "Bolum5");
 		// Removing older keys leaves Bolum5 as the only chapter key, so any lookup reading the
 		// latest chapter finds this one.

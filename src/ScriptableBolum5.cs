@@ -564,7 +564,7 @@ public class ScriptableBolum5 : MonoBehaviour
 		// run against live objects before LoadLevel replaces the scene.
 		Destroy (CANVAS);
 		// The "Bolum6" key marks the next chapter as unlocked, and its value is the same text as
-		// the key. Elsewhere only the key's presence is likely to matter.
+		// the key. The menu's Continue compares the value with the key.
 		PlayerPrefs.SetString ("Bolum6", "Bolum6");
 		// Chapter 5's marker and every older one are removed, so only the newest chapter marker
 		// remains. "Bolum1" is never touched here.
