@@ -481,7 +481,7 @@ public class ScriptableBolum2 : MonoBehaviour {
 		Button3.SetActive (false);
 		Button4.SetActive (false);
 		// Build index 3 is the chapter three scene. LoadLevel replaces every loaded scene,
-		// including an additively loaded menu.
+		// including chapter one's when its end loaded this one on top of it.
 		Application.LoadLevel (3);
 	}
 
